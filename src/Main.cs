@@ -195,7 +195,7 @@ namespace File_Orgnizer_Version_2
         private String getMPath()
         {
 
-            String tmp = System.IO.File.ReadAllText(Application.StartupPath + "\\monitorPath.ralvetia");
+            String tmp = Organizer.Read("monitorPath.ralvetia");
             return tmp;
 
         }

@@ -15,10 +15,18 @@ namespace File_Orgnizer_Version_2
             this.path = path;
             // The same "folder:ext,ext;" file that the extension manager loads and saves, read on
             // every construction so saved edits apply to the next run.
-            String[] tmpRel = System.IO.File.ReadAllText(Application.StartupPath + "\\extentions.ralvetia").Split(';');
+            String[] tmpRel = Read("extentions.ralvetia").Split(';');
             relations = new List<String[]>();
             for (int i = 0; i < tmpRel.Length - 1; i++)
                 relations.Add(tmpRel[i].Split(':'));
+        }
+
+        // Reads a file beside the executable without locking out writers, so a save in the window
+        // is not refused while a monitor pass reads the same file.
+        public static String Read(String name)
+        {
+            using (StreamReader reader = new StreamReader(new FileStream(Application.StartupPath + "\\" + name, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                return reader.ReadToEnd();
         }
 
         public void Organize()
