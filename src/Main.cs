@@ -170,6 +170,7 @@ namespace File_Orgnizer_Version_2
             not.Visible = true;
             not.ShowBalloonTip(timeOut, title, descreption, System.Windows.Forms.ToolTipIcon.Info);
             this.Hide();
+            winState = false;
             callGarbageCollector();
 
 

@@ -217,6 +217,19 @@ public class MainTests : IDisposable
         Assert.True(main.IsDisposed);
     }
 
+    [Fact]
+    public void EveryClickOnTheTrayIconBringsTheWindowBack()
+    {
+        var main = Show(new Main());
+        for (int i = 0; i < 2; i++)
+        {
+            Field<Button>(main, "minimize").PerformClick();
+            Assert.False(main.Visible);
+            Call(main, "not_Click", null, EventArgs.Empty);
+            Assert.True(main.Visible);
+        }
+    }
+
     private static string Data(string name) => Path.Combine(Application.StartupPath, name);
 
     private static Main Show(Main main)
