@@ -72,7 +72,7 @@ namespace File_Orgnizer_Version_2
 
         private String getFolder(String extention)
         {
-            // An entry with no ':' has no extensions, and a file with no extension stays.
+            // A file with no extension stays; an entry with no ':' lists no extensions.
             if (extention.Equals(""))
                 return null;
             foreach (String[] relation in relations)
