@@ -500,10 +500,12 @@ namespace File_Orgnizer_Version_2
                 {
                     try
                     {
+                        // Only one occurrence goes: the first for index 0, else the last, so ",.doc"
+                        // leaves ".docx" and a repeated extension loses one copy.
                         if (index == 0)
-                            relations.ElementAt(i)[1] = relations.ElementAt(i)[1].Replace(extention + ",", "");
+                            relations.ElementAt(i)[1] = relations.ElementAt(i)[1].Remove(relations.ElementAt(i)[1].IndexOf(extention + ","), extention.Length + 1);
                         else
-                            relations.ElementAt(i)[1] = relations.ElementAt(i)[1].Replace(extention, "");
+                            relations.ElementAt(i)[1] = relations.ElementAt(i)[1].Remove(relations.ElementAt(i)[1].LastIndexOf(extention), extention.Length);
                         return true;
                     }
                     catch (Exception) { return false; }

@@ -179,6 +179,19 @@ public class MainTests : IDisposable
             Assert.DoesNotContain("", extensions.Items.Cast<string>());
         }
         Assert.Empty(extensions.Items);
+
+        // Only the chosen entry goes, not another copy of it nor the start of ".docx".
+        folders.SelectedItem = "Documents";
+        foreach (var added in new[] { ".pdf", ".doc" })
+            Answer(() => Field<Button>(main, "addExtention").PerformClick(), added + "|OK");
+        foreach (var index in new[] { 0, 4 })
+        {
+            extensions.SelectedIndex = index;
+            Field<Button>(main, "deleteExtention").PerformClick();
+        }
+        folders.SelectedItem = "Music";
+        folders.SelectedItem = "Documents";
+        Assert.Equal(new[] { ".doc", ".docx", ".txt", ".pdf" }, extensions.Items.Cast<string>());
     }
 
     [Fact]
