@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using File_Orgnizer_Version_2;
@@ -10,6 +11,22 @@ using Xunit;
 
 // The tests share the data files beside the exe, so they run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// The windows' monitor loops never end, and Mono at times aborts while it stops them at exit, after
+// the results are out; so the runner's result goes straight to the system.
+public static class Program
+{
+    [DllImport("libc")]
+    private static extern void _exit(int status);
+
+    public static int Main(string[] args)
+    {
+        int result = Xunit.Runner.InProc.SystemConsole.ConsoleRunner.Run(args).GetAwaiter().GetResult();
+        Console.Out.Flush();
+        _exit(result);
+        return result;
+    }
+}
 
 public class MainTests : IDisposable
 {
