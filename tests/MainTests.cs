@@ -31,13 +31,13 @@ public static class Program
 public class MainTests : IDisposable
 {
     private static readonly string[] dataFiles = { "extentions.ralvetia", "monitorPath.ralvetia", "state.ralvetia" };
-    private readonly Dictionary<string, string> saved = dataFiles.ToDictionary(name => name, name => File.ReadAllText(Data(name)));
+    private readonly Dictionary<string, string> saved = dataFiles.ToDictionary(name => name, name => Read(name));
     private readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
 
     public void Dispose()
     {
         foreach (var file in saved)
-            File.WriteAllText(Data(file.Key), file.Value);
+            Write(file.Key, file.Value);
         Directory.Delete(dir, true);
     }
 
@@ -47,10 +47,10 @@ public class MainTests : IDisposable
         var main = Show(new Main());
         Assert.True(Field<Panel>(main, "organizeFilesPanel").Visible);
         Assert.Equal(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), Field<Label>(main, "position").Text);
-        Assert.Equal(File.ReadAllText(Data("monitorPath.ralvetia")), Field<Label>(main, "mpathLabel").Text);
+        Assert.Equal(Read("monitorPath.ralvetia"), Field<Label>(main, "mpathLabel").Text);
         Assert.Equal("OFF", Field<Label>(main, "statusLable").Text);
 
-        File.WriteAllText(Data("state.ralvetia"), "1");
+        Write("state.ralvetia", "1");
         Assert.Equal("ON", Field<Label>(new Main(), "statusLable").Text);
     }
 
@@ -103,7 +103,7 @@ public class MainTests : IDisposable
     {
         string first = Path.Combine(dir, "first"), second = Path.Combine(dir, "second");
         Make("first/", "second/");
-        File.WriteAllText(Data("monitorPath.ralvetia"), first);
+        Write("monitorPath.ralvetia", first);
         var main = Show(new Main());
         Assert.Equal(first, Field<Label>(main, "mpathLabel").Text);
         Make("first/song.mp3");
@@ -112,13 +112,13 @@ public class MainTests : IDisposable
         Field<Button>(main, "monitorFolderButn").PerformClick();
         ChooseFolder(main, "fbd2", "changeMFOLDER", second, "OK", "OK");
         Assert.Equal(second, Field<Label>(main, "mpathLabel").Text);
-        Assert.Equal(second, File.ReadAllText(Data("monitorPath.ralvetia")));
+        Assert.Equal(second, Read("monitorPath.ralvetia"));
         Make("second/film.mp4");
         WaitFor(Path.Combine(second, "Videos", "film.mp4"));
 
         // Cancelling the dialog keeps the monitored folder.
         ChooseFolder(main, "fbd2", "changeMFOLDER", first, "Cancel");
-        Assert.Equal(second, File.ReadAllText(Data("monitorPath.ralvetia")));
+        Assert.Equal(second, Read("monitorPath.ralvetia"));
     }
 
     [Fact]
@@ -142,15 +142,15 @@ public class MainTests : IDisposable
         Field<Button>(main, "deleteFolder").PerformClick();
         Assert.True(unsaved.Visible);
 
-        string before = File.ReadAllText(Data("extentions.ralvetia"));
+        string before = Read("extentions.ralvetia");
         Answer(() => Field<Button>(main, "saveExtentoins").PerformClick(), "No", "OK");
-        Assert.Equal(before, File.ReadAllText(Data("extentions.ralvetia")));
+        Assert.Equal(before, Read("extentions.ralvetia"));
         Assert.True(unsaved.Visible);
 
         var ctrlS = Message.Create(main.Handle, 0x100, IntPtr.Zero, IntPtr.Zero);
         Answer(() => Call(main, "ProcessCmdKey", ctrlS, Keys.Control | Keys.S), "Yes", "OK");
         Assert.Equal("Folders:;Images:.jpg,.jpeg,.png,.gif,.bmp;Music:.mp3,.wav;Videos:.mp4,.avi,.mkv;Archives:.zip,.rar,.7z;Notes:.md,.org;",
-            File.ReadAllText(Data("extentions.ralvetia")));
+            Read("extentions.ralvetia"));
         Assert.False(unsaved.Visible);
 
         Make("a.md", "b.txt");
@@ -221,12 +221,12 @@ public class MainTests : IDisposable
 
         toggle.Checked = true;
         Assert.Contains("TargetPath=" + Application.ExecutablePath, File.ReadAllText(shortcut));
-        Assert.Equal("1", File.ReadAllText(Data("state.ralvetia")));
+        Assert.Equal("1", Read("state.ralvetia"));
         Assert.Equal("ON", Field<Label>(main, "statusLable").Text);
 
         toggle.Checked = false;
         Assert.False(File.Exists(shortcut));
-        Assert.Equal("0", File.ReadAllText(Data("state.ralvetia")));
+        Assert.Equal("0", Read("state.ralvetia"));
         Assert.Equal("OFF", Field<Label>(main, "statusLable").Text);
     }
 
@@ -261,6 +261,19 @@ public class MainTests : IDisposable
     }
 
     private static string Data(string name) => Path.Combine(Application.StartupPath, name);
+
+    // The monitor loops of earlier tests' windows never end and keep opening the data files, and
+    // Mono now and then refuses another open of a file that is open; such an open is tried again.
+    private static string Read(string name) => Retry(() => File.ReadAllText(Data(name)));
+
+    private static void Write(string name, string text) => Retry(() => { File.WriteAllText(Data(name), text); return text; });
+
+    private static T Retry<T>(Func<T> open)
+    {
+        for (int i = 0; ; i++)
+            try { return open(); }
+            catch (IOException) when (i < 50) { Thread.Sleep(20); }
+    }
 
     private static Main Show(Main main)
     {
