@@ -31,7 +31,7 @@ public static class Program
 public class MainTests : IDisposable
 {
     private static readonly string[] dataFiles = { "extentions.ralvetia", "monitorPath.ralvetia", "state.ralvetia" };
-    private readonly Dictionary<string, string> saved = dataFiles.ToDictionary(name => name, name => Read(name));
+    private readonly Dictionary<string, string> saved = dataFiles.ToDictionary(name => name, Organizer.Read);
     private readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
 
     public void Dispose()
@@ -47,7 +47,7 @@ public class MainTests : IDisposable
         var main = Show(new Main());
         Assert.True(Field<Panel>(main, "organizeFilesPanel").Visible);
         Assert.Equal(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), Field<Label>(main, "position").Text);
-        Assert.Equal(Read("monitorPath.ralvetia"), Field<Label>(main, "mpathLabel").Text);
+        Assert.Equal(Organizer.Read("monitorPath.ralvetia"), Field<Label>(main, "mpathLabel").Text);
         Assert.Equal("OFF", Field<Label>(main, "statusLable").Text);
 
         Write("state.ralvetia", "1");
@@ -112,13 +112,13 @@ public class MainTests : IDisposable
         Field<Button>(main, "monitorFolderButn").PerformClick();
         ChooseFolder(main, "fbd2", "changeMFOLDER", second, "OK", "OK");
         Assert.Equal(second, Field<Label>(main, "mpathLabel").Text);
-        Assert.Equal(second, Read("monitorPath.ralvetia"));
+        Assert.Equal(second, Organizer.Read("monitorPath.ralvetia"));
         Make("second/film.mp4");
         WaitFor(Path.Combine(second, "Videos", "film.mp4"));
 
         // Cancelling the dialog keeps the monitored folder.
         ChooseFolder(main, "fbd2", "changeMFOLDER", first, "Cancel");
-        Assert.Equal(second, Read("monitorPath.ralvetia"));
+        Assert.Equal(second, Organizer.Read("monitorPath.ralvetia"));
     }
 
     [Fact]
@@ -142,15 +142,15 @@ public class MainTests : IDisposable
         Field<Button>(main, "deleteFolder").PerformClick();
         Assert.True(unsaved.Visible);
 
-        string before = Read("extentions.ralvetia");
+        string before = Organizer.Read("extentions.ralvetia");
         Answer(() => Field<Button>(main, "saveExtentoins").PerformClick(), "No", "OK");
-        Assert.Equal(before, Read("extentions.ralvetia"));
+        Assert.Equal(before, Organizer.Read("extentions.ralvetia"));
         Assert.True(unsaved.Visible);
 
         var ctrlS = Message.Create(main.Handle, 0x100, IntPtr.Zero, IntPtr.Zero);
         Answer(() => Call(main, "ProcessCmdKey", ctrlS, Keys.Control | Keys.S), "Yes", "OK");
         Assert.Equal("Folders:;Images:.jpg,.jpeg,.png,.gif,.bmp;Music:.mp3,.wav;Videos:.mp4,.avi,.mkv;Archives:.zip,.rar,.7z;Notes:.md,.org;",
-            Read("extentions.ralvetia"));
+            Organizer.Read("extentions.ralvetia"));
         Assert.False(unsaved.Visible);
 
         Make("a.md", "b.txt");
@@ -221,12 +221,12 @@ public class MainTests : IDisposable
 
         toggle.Checked = true;
         Assert.Contains("TargetPath=" + Application.ExecutablePath, File.ReadAllText(shortcut));
-        Assert.Equal("1", Read("state.ralvetia"));
+        Assert.Equal("1", Organizer.Read("state.ralvetia"));
         Assert.Equal("ON", Field<Label>(main, "statusLable").Text);
 
         toggle.Checked = false;
         Assert.False(File.Exists(shortcut));
-        Assert.Equal("0", Read("state.ralvetia"));
+        Assert.Equal("0", Organizer.Read("state.ralvetia"));
         Assert.Equal("OFF", Field<Label>(main, "statusLable").Text);
     }
 
@@ -262,16 +262,13 @@ public class MainTests : IDisposable
 
     private static string Data(string name) => Path.Combine(Application.StartupPath, name);
 
-    // The monitor loops of earlier tests' windows never end and keep opening the data files, and
-    // Mono now and then refuses another open of a file that is open; such an open is tried again.
-    private static string Read(string name) => Retry(() => File.ReadAllText(Data(name)));
-
-    private static void Write(string name, string text) => Retry(() => { File.WriteAllText(Data(name), text); return text; });
-
-    private static T Retry<T>(Func<T> open)
+    // The monitor loops of earlier tests' windows never end and keep reading the data files, and
+    // Mono now and then refuses a write to a file that is open; such a write is tried again. The
+    // tests read the files as the program does, through Organizer.Read, which Mono does not refuse.
+    private static void Write(string name, string text)
     {
         for (int i = 0; ; i++)
-            try { return open(); }
+            try { File.WriteAllText(Data(name), text); return; }
             catch (IOException) when (i < 50) { Thread.Sleep(20); }
     }
 
