@@ -348,7 +348,7 @@ namespace File_Orgnizer_Version_2
             this.organizrDirButn.TabIndex = 11;
             this.organizrDirButn.Text = "Organize Directories";
             this.organizrDirButn.UseVisualStyleBackColor = true;
-            this.organizrDirButn.Click += new System.EventHandler(this.button1_Click);
+            this.organizrDirButn.Click += new System.EventHandler(this.organizrDirButn_Click);
             // 
             // startupButn
             // 

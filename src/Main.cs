@@ -333,7 +333,7 @@ namespace File_Orgnizer_Version_2
             this.Size = new System.Drawing.Size(this.Width, 200);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void organizrDirButn_Click(object sender, EventArgs e)
         {
             startupPanel.Visible = false;
             organizeDirPanel.Visible = true;
