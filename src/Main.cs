@@ -237,13 +237,13 @@ namespace File_Orgnizer_Version_2
 
                     // SpecialFolder.Startup is the current user's startup folder. Dropping a
                     // shortcut there starts the executable at logon.
-                    string commonStartMenuPath = System.Environment.GetFolderPath(Environment.SpecialFolder.Startup);
+                    string startupFolder = System.Environment.GetFolderPath(Environment.SpecialFolder.Startup);
 
                     // Create a new Windows Script Host Shell object
                     IWshRuntimeLibrary.WshShell shell = new WshShell();
 
                     // Create a shortcut object in the startup folder
-                    IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(commonStartMenuPath + @"\File Orgnizer.lnk");
+                    IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(startupFolder + @"\File Orgnizer.lnk");
 
                     // Assign the executable to the properties of the short cut object
                     shortcut.TargetPath = Application.ExecutablePath;
@@ -264,11 +264,11 @@ namespace File_Orgnizer_Version_2
             {
                 try
                 {
-                    string commonStartMenuPath = System.Environment.GetFolderPath(Environment.SpecialFolder.Startup);
+                    string startupFolder = System.Environment.GetFolderPath(Environment.SpecialFolder.Startup);
 
                     // File.Delete does not throw when the shortcut is already gone, so turning off
                     // twice still ends in the OFF state.
-                    System.IO.File.Delete(commonStartMenuPath + @"\File Orgnizer.lnk");
+                    System.IO.File.Delete(startupFolder + @"\File Orgnizer.lnk");
                     statusLable.Text = "OFF";
                     statusLable.ForeColor = System.Drawing.Color.Red;
                     setState("0");
@@ -399,8 +399,8 @@ namespace File_Orgnizer_Version_2
             extentionsListBox.Items.Clear();
             if (foldersListBox.SelectedIndex >= 0)
             {
-                String extens = foldersListBox.SelectedItem.ToString();
-                String extent = getExtentions(extens.Trim());
+                String folder = foldersListBox.SelectedItem.ToString();
+                String extent = getExtentions(folder.Trim());
                 if (!extent.Equals(""))
                 {
                     String[] extList = extent.Split(',');
