@@ -178,15 +178,10 @@ namespace File_Orgnizer_Version_2
 
         private void setMPATH()
         {
-
-            String tmp = "D:\\";
-
-
             // Cancelling the dialog leaves the stored monitor path unchanged.
             if (fbd2.ShowDialog() == DialogResult.OK)
             {
-                tmp = fbd2.SelectedPath;
-                System.IO.File.WriteAllText(Application.StartupPath + "\\monitorPath.ralvetia", tmp);
+                System.IO.File.WriteAllText(Application.StartupPath + "\\monitorPath.ralvetia", fbd2.SelectedPath);
                 MessageBox.Show("Monitored Folder Has Been Updated", "INFO");
 
             }
@@ -196,8 +191,7 @@ namespace File_Orgnizer_Version_2
         private String getMPath()
         {
 
-            String tmp = Organizer.Read("monitorPath.ralvetia");
-            return tmp;
+            return Organizer.Read("monitorPath.ralvetia");
 
         }
 
@@ -216,8 +210,7 @@ namespace File_Orgnizer_Version_2
 
         private String getState()
         {
-            String tmp = System.IO.File.ReadAllText(Application.StartupPath + "\\state.ralvetia");
-            return tmp;
+            return System.IO.File.ReadAllText(Application.StartupPath + "\\state.ralvetia");
         }
 
         private void setState(String state)
