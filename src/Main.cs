@@ -120,8 +120,7 @@ namespace File_Orgnizer_Version_2
         private void orgnize_Click(object sender, EventArgs e)
         {
             // path starts as the Desktop and changes only through the folder dialog.
-            Organizer tmp = new Organizer(path);
-            tmp.Organize();
+            new Organizer(path).Organize();
         }
 
         private void folder_Click(object sender, EventArgs e)
@@ -153,8 +152,7 @@ namespace File_Orgnizer_Version_2
 
         private void orgnizeDir_Click(object sender, EventArgs e)
         {
-            Organizer tmp = new Organizer(path);
-            tmp.OrgnizeFolders();
+            new Organizer(path).OrgnizeFolders();
 
             this.dirOp.CheckState = CheckState.Unchecked;
         }
@@ -301,10 +299,8 @@ namespace File_Orgnizer_Version_2
                 try
                 {
                     string monitorPath = getMPath();
-                    Organizer tmp = new Organizer(monitorPath);
-                    tmp.OrgnizeFiles();
-                    DirectoryInfo dir = new DirectoryInfo(monitorPath);
-                    dir.Refresh();
+                    new Organizer(monitorPath).OrgnizeFiles();
+                    new DirectoryInfo(monitorPath).Refresh();
                     callGarbageCollector();
 
                 }
