@@ -26,7 +26,7 @@ namespace File_Orgnizer_Version_2
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
             this.toolBar = new System.Windows.Forms.Panel();
-            this.saveStatusButn = new System.Windows.Forms.Label();
+            this.saveStatusLabel = new System.Windows.Forms.Label();
             this.runAsButn = new System.Windows.Forms.Button();
             this.minimize = new System.Windows.Forms.Button();
             this.close = new System.Windows.Forms.Button();
@@ -78,7 +78,7 @@ namespace File_Orgnizer_Version_2
             // toolBar
             // 
             this.toolBar.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.toolBar.Controls.Add(this.saveStatusButn);
+            this.toolBar.Controls.Add(this.saveStatusLabel);
             this.toolBar.Controls.Add(this.runAsButn);
             this.toolBar.Controls.Add(this.minimize);
             this.toolBar.Controls.Add(this.close);
@@ -88,17 +88,17 @@ namespace File_Orgnizer_Version_2
             this.toolBar.TabIndex = 0;
             this.toolBar.MouseDown += new System.Windows.Forms.MouseEventHandler(this.toolBar_MouseDown);
             // 
-            // saveStatusButn
+            // saveStatusLabel
             // 
-            this.saveStatusButn.AutoSize = true;
-            this.saveStatusButn.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.saveStatusButn.ForeColor = System.Drawing.Color.White;
-            this.saveStatusButn.Location = new System.Drawing.Point(55, 11);
-            this.saveStatusButn.Name = "saveStatusButn";
-            this.saveStatusButn.Size = new System.Drawing.Size(17, 24);
-            this.saveStatusButn.TabIndex = 4;
-            this.saveStatusButn.Text = "*";
-            this.saveStatusButn.Visible = false;
+            this.saveStatusLabel.AutoSize = true;
+            this.saveStatusLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.saveStatusLabel.ForeColor = System.Drawing.Color.White;
+            this.saveStatusLabel.Location = new System.Drawing.Point(55, 11);
+            this.saveStatusLabel.Name = "saveStatusLabel";
+            this.saveStatusLabel.Size = new System.Drawing.Size(17, 24);
+            this.saveStatusLabel.TabIndex = 4;
+            this.saveStatusLabel.Text = "*";
+            this.saveStatusLabel.Visible = false;
             // 
             // runAsButn
             // 
@@ -711,6 +711,6 @@ namespace File_Orgnizer_Version_2
         private System.Windows.Forms.Button deleteExtention;
         private System.Windows.Forms.Button saveExtentoins;
         private System.Windows.Forms.Button runAsButn;
-        private System.Windows.Forms.Label saveStatusButn;
+        private System.Windows.Forms.Label saveStatusLabel;
     }
 }

@@ -518,7 +518,7 @@ namespace File_Orgnizer_Version_2
                     String[] tmp = { input, "" };
                     relations.Add(tmp);
                     // The "*" in the toolbar marks edits that are not yet saved to disk.
-                    saveStatusButn.Visible = true;
+                    saveStatusLabel.Visible = true;
 
                 }
                 else
@@ -532,7 +532,7 @@ namespace File_Orgnizer_Version_2
             {
                 delFolder(foldersListBox.SelectedItem.ToString().Trim());
                 foldersListBox.Items.RemoveAt(foldersListBox.SelectedIndex);
-                saveStatusButn.Visible = true;
+                saveStatusLabel.Visible = true;
             }
 
         }
@@ -559,7 +559,7 @@ namespace File_Orgnizer_Version_2
                             else
                                 addExtentions(folder, input, 123);
                             extentionsListBox.Items.Add(input);
-                            saveStatusButn.Visible = true;
+                            saveStatusLabel.Visible = true;
                         }
                         else
                             MessageBox.Show("You Cannot Have [;] In The Extention");
@@ -595,7 +595,7 @@ namespace File_Orgnizer_Version_2
                 // The stored string is edited before the list item is removed, because the
                 // branches above read SelectedIndex and SelectedItem.
                 extentionsListBox.Items.RemoveAt(extentionsListBox.SelectedIndex);
-                saveStatusButn.Visible = true;
+                saveStatusLabel.Visible = true;
 
             }
 
@@ -622,7 +622,7 @@ namespace File_Orgnizer_Version_2
                 }
 
                 System.IO.File.WriteAllText(Application.StartupPath + "\\extentions.ralvetia", txt);
-                saveStatusButn.Visible = false;
+                saveStatusLabel.Visible = false;
                 MessageBox.Show("Extentions Updated");
             }
             else if (action.Equals("No"))

@@ -128,7 +128,7 @@ public class MainTests : IDisposable
         Field<Button>(main, "extentionManger").PerformClick();
         var folders = Field<ListBox>(main, "foldersListBox");
         var extensions = Field<ListBox>(main, "extentionsListBox");
-        var unsaved = Field<Label>(main, "saveStatusButn");
+        var unsaved = Field<Label>(main, "saveStatusLabel");
         Assert.Equal(new[] { "Images", "Documents", "Music", "Videos", "Archives" }, folders.Items.Cast<string>());
         folders.SelectedItem = "Images";
         Assert.Equal(new[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp" }, extensions.Items.Cast<string>());
@@ -174,7 +174,7 @@ public class MainTests : IDisposable
         foreach (var bad in new[] { "ogg", ".a,.b", ".a;b" })
             Answer(() => Field<Button>(main, "addExtention").PerformClick(), bad + "|OK", "OK");
         Assert.Equal(new[] { ".mp3", ".wav" }, extensions.Items.Cast<string>());
-        Assert.False(Field<Label>(main, "saveStatusButn").Visible);
+        Assert.False(Field<Label>(main, "saveStatusLabel").Visible);
     }
 
     [Fact]
