@@ -22,7 +22,7 @@ namespace File_Orgnizer_Version_2
         private FolderBrowserDialog fbd2 = new FolderBrowserDialog();
         private string path = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
         private bool winState;
-        private NotifyIcon not;
+        private NotifyIcon notifyIcon;
         // Memory Variables
         private String content;
         private List<String[]> relations;
@@ -84,7 +84,7 @@ namespace File_Orgnizer_Version_2
 
 
 
-        private void not_Click(object sender, EventArgs e)
+        private void notifyIcon_Click(object sender, EventArgs e)
         {
             // winState false means the form is hidden in the tray. Restoring disposes the icon,
             // and the next minimize creates a fresh one in toNotfication.
@@ -93,8 +93,8 @@ namespace File_Orgnizer_Version_2
                 this.Show();
                 WindowState = FormWindowState.Normal;
                 winState = true;
-                not.Visible = false;
-                not.Dispose();
+                notifyIcon.Visible = false;
+                notifyIcon.Dispose();
 
             }
             else
@@ -161,12 +161,12 @@ namespace File_Orgnizer_Version_2
         {
             // A new tray icon is made on every minimize. Its Click handler is what brings the
             // window back.
-            not = new NotifyIcon();
-            not.Click += new EventHandler(not_Click);
-            not.BalloonTipIcon = System.Windows.Forms.ToolTipIcon.None;
-            not.Icon = new System.Drawing.Icon(Application.StartupPath + "\\dev_3.ico");
-            not.Visible = true;
-            not.ShowBalloonTip(timeOut, title, descreption, System.Windows.Forms.ToolTipIcon.Info);
+            notifyIcon = new NotifyIcon();
+            notifyIcon.Click += new EventHandler(notifyIcon_Click);
+            notifyIcon.BalloonTipIcon = System.Windows.Forms.ToolTipIcon.None;
+            notifyIcon.Icon = new System.Drawing.Icon(Application.StartupPath + "\\dev_3.ico");
+            notifyIcon.Visible = true;
+            notifyIcon.ShowBalloonTip(timeOut, title, descreption, System.Windows.Forms.ToolTipIcon.Info);
             this.Hide();
             winState = false;
             callGarbageCollector();

@@ -255,7 +255,7 @@ public class MainTests : IDisposable
         {
             Field<Button>(main, "minimize").PerformClick();
             Assert.False(main.Visible);
-            Call(main, "not_Click", null, EventArgs.Empty);
+            Call(main, "notifyIcon_Click", null, EventArgs.Empty);
             Assert.True(main.Visible);
         }
     }
